@@ -25,6 +25,8 @@ namespace RadPenalBar_Example
         /// </summary>
         private void StackPanel_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
+            object header = ((StackPanel)sender).DataContext;
+            MessageBox.Show("Clicked: " + header);
         }
     }
 }
